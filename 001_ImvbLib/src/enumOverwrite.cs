@@ -1,0 +1,9 @@
+namespace ImvbLib
+{
+    public enum enumOverwrite
+    {
+        No = 0,
+        Yes = 1,
+        Prompt = 2,
+    }
+}

@@ -306,55 +306,42 @@ namespace ImvbLib
     }
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_ClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_DblClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_KeyPressEventHandler(ref short KeyAscii);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_MouseDownEventHandler(ref short Button, ref short Shift, ref float X, ref float Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_MouseMoveEventHandler(ref short Button, ref short Shift, ref float X, ref float Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_MouseUpEventHandler(ref short Button, ref short Shift, ref float X, ref float Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_PaintEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_ReadyStateChangeEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_ScrollEventHandler(ref float ScaleLeft, ref float ScaleTop);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_SelectEventHandler(ref float X1, ref float Y1, ref float X2, ref float Y2);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DImvbEvents_StatusEventHandler(ref float Percentage);
     
     public enum enumAutoScale

@@ -2,7 +2,6 @@ namespace SmtpXCOMLib {
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _ISmtpXEvents_DisconnectedEventHandler();
 }

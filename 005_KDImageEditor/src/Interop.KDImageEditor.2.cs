@@ -95,42 +95,33 @@ namespace KDImageEditor
     /// in a type library. Each delegate mirrors the parameters of the interface method named in it.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnZoomChangeEventHandler([In()] float Zoom);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IKDImageEvents_OnSelectionChangeEventHandler([In()] int X1, [In()] int Y1, [In()] int X2, [In()] int Y2);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IKDImageEvents_OnImageMouseMoveEventHandler([In()] int Shift, [In()] int X, [In()] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnImageMouseDownEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnImageMouseUpEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnEditChangeEventHandler([In()] TxChangeType ChangeType);
     
     /// <summary>
     /// Takes no arguments, matching OnMouseActionAutoChange, so a handler learns only that the
     /// event occurred.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IKDImageEvents_OnMouseActionAutoChangeEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnScannerPageAcquiredEventHandler([In()] int PageNumber, [In()] int PagesRemain);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IKDImageEvents_OnPictureChangeEventHandler([In()] bool IsPictureChanged);
     
@@ -139,6 +130,5 @@ namespace KDImageEditor
     /// DispId is in the 200 range.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IKDImageEvents_OnCustomMouseActionEventHandler([In()] int X1, [In()] int Y1, [In()] int X2, [In()] int Y2);
 }

@@ -228,7 +228,7 @@ namespace TwainLib
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("8DB44BC0-2B38-11CF-9B59-00006E44AAB2")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((short)38)]
-    [System.Runtime.InteropServices.ComSourceInterfacesAttribute(new System.Type[] { typeof(_DTwainEvents) })]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DTwainEvents))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
     public class TwainClass : _DTwain, Twain, _DTwainEvents_Event
     {
@@ -299,11 +299,9 @@ namespace TwainLib
     /// unchanged.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void _DTwainEvents_ScanDoneEventHandler(short EventType, short Status, int hDIB);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void _DTwainEvents_ScanEventHandler(short EventType, short Status, int hDIB);
 
     /// <summary>

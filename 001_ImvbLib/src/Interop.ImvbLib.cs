@@ -352,9 +352,9 @@ namespace ImvbLib {
                         // sinks for Click and Paint (count 2), removing Click keeps the
                         // connection; removing Paint then sees count 1 and releases it.
                         if ((eventSinkCount == 1)) {
-                            // ReleaseComObject drops this wrapper's reference to the connection
-                            // point before the field is cleared.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            // ReleaseComObject drops this wrapper's reference to a COM connection
+                            // point before the field is cleared; a managed one has no reference to drop.
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             // The list is cleared along with the connection, so the next add's
                             // Init recreates both together.
@@ -413,7 +413,7 @@ namespace ImvbLib {
                         // The count covers sinks of every event kind, so the connection is
                         // released only when no subscription of any kind remains.
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -467,7 +467,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -522,7 +522,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -577,7 +577,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -630,7 +630,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -683,7 +683,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -736,7 +736,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -789,7 +789,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -843,7 +843,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -896,7 +896,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -950,7 +950,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1004,7 +1004,7 @@ namespace ImvbLib {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(cookie);
                         if ((eventSinkCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }

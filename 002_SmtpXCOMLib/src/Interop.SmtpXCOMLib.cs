@@ -148,7 +148,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -203,7 +203,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -258,7 +258,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -313,7 +313,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -368,7 +368,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -423,7 +423,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -478,7 +478,7 @@ namespace SmtpXCOMLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }

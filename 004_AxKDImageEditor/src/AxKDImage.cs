@@ -383,7 +383,7 @@ namespace AxKDImageEditor
                 // Each read asks the control for its current IFont and converts it. A caller
                 // therefore gets a Font built from the control's state at that moment, not one
                 // held by the wrapper.
-                return AxHost.GetFontFromIFont((object)ocx.TextFont);
+                return AxHost.GetFontFromIFont((object)ocx.get_TextFont());
             }
             set
             {

@@ -19,7 +19,7 @@ namespace KDImageEditor {
     [ComImport()]
     [Guid("1CA76003-2FC8-481D-ACFE-5C0DDB6A3048")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IKDImage {
+    public partial interface IKDImage {
         
         /// <summary>
         /// The marshaler turns the returned BSTR into a managed string and frees the native one, so

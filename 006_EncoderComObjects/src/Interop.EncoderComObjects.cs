@@ -93,7 +93,7 @@ namespace EncoderComObjects
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -142,7 +142,7 @@ namespace EncoderComObjects
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -251,7 +251,7 @@ namespace EncoderComObjects
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -300,7 +300,7 @@ namespace EncoderComObjects
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }

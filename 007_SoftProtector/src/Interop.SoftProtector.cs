@@ -82,7 +82,7 @@ namespace SoftProtector {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count <= 1)) {
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }

@@ -138,7 +138,7 @@ namespace TwainLib
                         // provider resets.
                         if ((cnt == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -190,7 +190,7 @@ namespace TwainLib
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if ((cnt == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }

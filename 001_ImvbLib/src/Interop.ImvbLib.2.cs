@@ -8,7 +8,7 @@ namespace ImvbLib
     [Guid("B05F3D14-B5FD-11D2-B2D6-0000F87AE18C")]
     [ComSourceInterfaces("ImvbLib._DImvbEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ImageManClass : _DImvb, ImageMan, _DImvbEvents_Event
+    public partial class ImageManClass : _DImvb, ImageMan, _DImvbEvents_Event
     {
         
         // Methods

@@ -608,7 +608,7 @@ namespace SmtpXCOMLib
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("SmtpXCOMLib._ISmtpXEvents\0\0"),
      Guid("97EFC7AE-D290-11D3-ACE1-0020AFD69DE6"), DefaultMember("AuthenticationType"),
      TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class SmtpXClass : ISmtpX, SmtpX, _ISmtpXEvents_Event
+    public partial class SmtpXClass : ISmtpX, SmtpX, _ISmtpXEvents_Event
     {
         [DispId(23),
          MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

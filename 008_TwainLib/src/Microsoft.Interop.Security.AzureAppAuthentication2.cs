@@ -230,7 +230,7 @@ namespace TwainLib
     [System.Runtime.InteropServices.TypeLibTypeAttribute((short)38)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DTwainEvents))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
-    public class TwainClass : _DTwain, Twain, _DTwainEvents_Event
+    public partial class TwainClass : _DTwain, Twain, _DTwainEvents_Event
     {
 
         // Extern with InternalCall, so the runtime supplies the body and routes the call to the
@@ -258,7 +258,7 @@ namespace TwainLib
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
     [System.Runtime.InteropServices.GuidAttribute("196F3220-7B33-11CF-9B59-00006E44AAB2")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    public interface _DTwain
+    public partial interface _DTwain
     {
 
         [System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]

@@ -9,7 +9,7 @@ namespace SoftProtector {
     public sealed class __SP_SinkHelper : ISoftProtectorEvents {
         
         // Fields
-        public __SP_TerminateHostApplicationEventHandler m_TerminateHostApplicationDelegate;
+        public ISoftProtectorEvents_TerminateHostApplicationEventHandler m_TerminateHostApplicationDelegate;
         
         public int m_dwCookie;
         
@@ -53,7 +53,7 @@ namespace SoftProtector {
             return;
         }
         
-        public void add_TerminateHostApplication(__SP_TerminateHostApplicationEventHandler handler) {
+        public void add_TerminateHostApplication(ISoftProtectorEvents_TerminateHostApplicationEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -71,7 +71,7 @@ namespace SoftProtector {
             }
         }
         
-        public void remove_TerminateHostApplication(__SP_TerminateHostApplicationEventHandler handler) {
+        public void remove_TerminateHostApplication(ISoftProtectorEvents_TerminateHostApplicationEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 int count = this.m_aEventSinkHelpers.Count;
@@ -106,7 +106,7 @@ namespace SoftProtector {
     }
     
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("922E2BF7-64BB-4A16-979C-2FE23BA6E002"), ComSourceInterfaces("SoftProtector.ISoftProtectorEvents"), TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
-    public class SPClass : ISoftProtector2, IProtector, __SP_Event {
+    public partial class SPClass : ISoftProtector2, IProtector, __SP_Event {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1073938641)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_LogoPicture();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1073938641)]

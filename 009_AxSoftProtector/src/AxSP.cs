@@ -14,7 +14,7 @@ namespace AxSoftProtector
 	[DesignTimeVisible(true)]
 	public class AxSP : AxHost
 	{
-		private SoftProtector._SP ocx = null;
+		private SoftProtector.ISoftProtector ocx = null;
 		private AxSPEventMulticaster eventMulticaster; 
 		private AxHost.ConnectionPointCookie cookie; 
 		
@@ -780,7 +780,7 @@ namespace AxSoftProtector
             if(ocx == null){
                 throw new AxHost.InvalidActiveXStateException("get_AppIcon", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			return ocx.AppIcon;
+			return ocx.get_AppIcon();
 		}
 		public virtual void let_LogoPicture(ref object logoPicture)
 		{
@@ -794,14 +794,14 @@ namespace AxSoftProtector
             if(ocx == null){
                 throw new AxHost.InvalidActiveXStateException("get_LogoPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			return ocx.LogoPicture;
+			return ocx.get_LogoPicture();
 		}
 		protected override void CreateSink()
 		{
 			try
 			{
 				eventMulticaster = new AxSPEventMulticaster(this);
-				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(SoftProtector.__SP));
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(SoftProtector.ISoftProtectorEvents));
 			}
 			catch
 			{
@@ -821,7 +821,7 @@ namespace AxSoftProtector
 		{
 			try
 			{
-				ocx = (SoftProtector._SP)GetOcx();
+				ocx = (SoftProtector.ISoftProtector)GetOcx();
 			}
 			catch
 			{

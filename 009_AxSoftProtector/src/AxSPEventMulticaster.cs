@@ -1,6 +1,6 @@
 namespace AxSoftProtector
 {
-	public class AxSPEventMulticaster : SoftProtector.__SP
+	public class AxSPEventMulticaster : SoftProtector.ISoftProtectorEvents
 	{
 		private AxSP parent;
 		

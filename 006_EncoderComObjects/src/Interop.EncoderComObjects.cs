@@ -341,7 +341,7 @@ namespace EncoderComObjects
     [Guid("BF0F0DF4-744F-11D3-B4D9-0020AFD69DE6")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class EncoderXClass : IEncoder, EncoderX, _IEncoderEvents_Event
+    public partial class EncoderXClass : IEncoder, EncoderX, _IEncoderEvents_Event
     {
         [DispId(20000)]
         public virtual extern void StreamToStream([In, MarshalAs(UnmanagedType.IUnknown)] object Src, [In, MarshalAs(UnmanagedType.IUnknown)] object Dst, [Optional, MarshalAs(UnmanagedType.Struct)] ref object EncodingType);
@@ -370,7 +370,7 @@ namespace EncoderComObjects
     [Guid("BF0F0DF9-744F-11D3-B4D9-0020AFD69DE6")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class DecoderXClass : IDecoder, DecoderX, _IDecoderEvents_Event
+    public partial class DecoderXClass : IDecoder, DecoderX, _IDecoderEvents_Event
     {
         [DispId(20000)]
         public virtual extern void StreamToStream([In, MarshalAs(UnmanagedType.IUnknown)] object Src, [In, MarshalAs(UnmanagedType.IUnknown)] object Dst, [Optional, MarshalAs(UnmanagedType.Struct)] ref object EncodingType);

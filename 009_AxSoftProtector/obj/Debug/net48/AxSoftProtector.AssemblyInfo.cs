@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("AxSoftProtector")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+e02ff39c709937cb5e6397bf157b412dc6e35540")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+7ceff504715528520e1e32dbba218411e3dada30")]
 [assembly: System.Reflection.AssemblyProductAttribute("AxSoftProtector")]
 [assembly: System.Reflection.AssemblyTitleAttribute("AxSoftProtector")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+3a1fe276f339f3558ad279f1f80dd1b80120a729")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+9f9c57384039e7166e0f3b8e280a30195a04df0e")]
 [assembly: System.Reflection.AssemblyProductAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyTitleAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

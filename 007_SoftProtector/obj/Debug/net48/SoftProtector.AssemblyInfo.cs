@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("SoftProtector")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+9f9c57384039e7166e0f3b8e280a30195a04df0e")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+0b32a527809c7564351d934420b7333062e501ae")]
 [assembly: System.Reflection.AssemblyProductAttribute("SoftProtector")]
 [assembly: System.Reflection.AssemblyTitleAttribute("SoftProtector")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

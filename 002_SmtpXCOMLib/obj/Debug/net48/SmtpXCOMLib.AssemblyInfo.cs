@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+0b32a527809c7564351d934420b7333062e501ae")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+eae1819dfd5138aa52b563e8943053c529e0fe68")]
 [assembly: System.Reflection.AssemblyProductAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyTitleAttribute("SmtpXCOMLib")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

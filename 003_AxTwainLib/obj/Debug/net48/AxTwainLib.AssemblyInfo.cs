@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("AxTwainLib")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+7ceff504715528520e1e32dbba218411e3dada30")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+eae1819dfd5138aa52b563e8943053c529e0fe68")]
 [assembly: System.Reflection.AssemblyProductAttribute("AxTwainLib")]
 [assembly: System.Reflection.AssemblyTitleAttribute("AxTwainLib")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -82,7 +82,7 @@ namespace Stubs
                 {
                     address = new MailAddress(recipient);
                 }
-                catch (FormatException)
+                catch (Exception e) when (e is FormatException || e is ArgumentException)
                 {
                 }
                 if (address != null)

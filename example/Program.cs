@@ -55,7 +55,13 @@ namespace Example
             imageEvents.Paint += () => paints++;
             imageEvents.Status += (ref float percentage) => { if (percentage == 100) Console.WriteLine("  event Status 100%"); };
             ImvbLib._DImvb image = imageServer;
-            Console.WriteLine("  GetFilename: " + image.GetFilename());
+            bool opened = image.GetFilename();
+            Console.WriteLine("  GetFilename: " + opened);
+            if (!opened)
+            {
+                Console.WriteLine("Cannot open the picture " + picture);
+                return 1;
+            }
             image.ScaleImage(64, 48);
             image.MirrorHorizontal();
             image.Invert();

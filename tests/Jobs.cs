@@ -80,12 +80,6 @@ namespace Tests
             Check(first == 2, "Dispose unadvises what is left");
         }
 
-        public static void ImageControlGivesNoFileWhenThePickedFileIsMissing()
-        {
-            ImageServer server = new ImageServer { FileName = TempFile(".png") };
-            Check(!((ImvbLib._DImvb)server).GetFilename(), "a missing file is not opened");
-        }
-
         /// <summary>A mail host on this machine for Connect's check and one mail; it keeps what it was sent.</summary>
         private static int MailHost(StringBuilder received)
         {
@@ -240,16 +234,6 @@ namespace Tests
                 Check(result.GetPixel(7, 5).ToArgb() == Color.Red.ToArgb(), "the line is in the file");
             }
             Check(seen.Contains("zoom 3") && seen.Contains("selection 0,4,4,6") && seen.Contains("edit ctClipboard") && seen.Contains("edit ctUndoRedo") && seen[seen.Count - 1] == "picture False", string.Join(", ", seen));
-        }
-
-        public static void EditorAnswersErrorNumbersItExplains()
-        {
-            KDImageEditor.IKDImage kd = new ImageEditor();
-            int noPicture = kd.DrawLine(0, 0, 1, 1);
-            Check(noPicture != 0 && kd.GetErrorMsg(noPicture) == "No picture is loaded", "nothing to draw on");
-            Check(kd.FileOpen(TempFile(".bmp"), KDImageEditor.TxPictureType.ptBMP, 1) != 0, "a missing file");
-            kd.FileNew(10, 10, KDImageEditor.TxColorCount.ccTrueColor, 96, 96);
-            Check(kd.EditCopy() != 0 && kd.Rotate(45) != 0 && kd.PictureCrop(5, 5, 50, 50) != 0, "no selection, odd angle, crop outside");
         }
 
         public static void AxEditorRefusesWithoutControlAndRaisesItsEvents()

@@ -72,6 +72,7 @@ namespace Tests
             events.Paint -= two;
             server.RePaint();
             Check(second == 2, "the last removal unadvises");
+            events.Paint -= two;
             events.Paint += one;
             server.RePaint();
             Check(first == 2, "an add after the last removal connects again");
@@ -174,6 +175,7 @@ namespace Tests
             TwainLib._DTwainEvents_Event events = ComEvents.Provider<TwainLib._DTwainEvents_Event>(scanner);
             List<int> pages = new List<int>();
             int done = 0;
+            events.ScanDone -= (type, status, hDIB) => done++;
             events.Scan_Event += (type, status, hDIB) => pages.Add(hDIB);
             events.ScanDone += (type, status, hDIB) => done++;
             TwainLib._DTwain twain = scanner;
@@ -260,6 +262,7 @@ namespace Tests
             EncoderComObjects._IEncoderEvents_Event encoderEvents = ComEvents.Provider<EncoderComObjects._IEncoderEvents_Event>(encoder);
             EncoderComObjects._IDecoderEvents_Event decoderEvents = ComEvents.Provider<EncoderComObjects._IDecoderEvents_Event>(decoder);
             List<string> seen = new List<string>();
+            encoderEvents.Done -= (method, result) => seen.Add("never added");
             encoderEvents.Done += (method, result) => seen.Add("encoded " + result);
             decoderEvents.Progress += (position, total) => seen.Add("progress " + position + "/" + total);
             string text = "Grüße = 100% \t\r\nline two " + new string('x', 120) + "\u0090\u0090\u0090\u0090\u0090";

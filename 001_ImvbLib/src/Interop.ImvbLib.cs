@@ -328,6 +328,7 @@ namespace ImvbLib {
         public void remove_ReadyStateChange(_DImvbEvents_ReadyStateChangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 // The count is taken before any removal. The loop breaks right after RemoveAt, so
                 // this stale count is never used to index past the shortened list.
                 int eventSinkCount = m_aEventSinkHelpers.Count;
@@ -399,6 +400,7 @@ namespace ImvbLib {
         public void remove_KeyUp(_DImvbEvents_KeyUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -455,6 +457,7 @@ namespace ImvbLib {
         public void remove_KeyPress(_DImvbEvents_KeyPressEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -510,6 +513,7 @@ namespace ImvbLib {
         public void remove_KeyDown(_DImvbEvents_KeyDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -565,6 +569,7 @@ namespace ImvbLib {
         public void remove_Status(_DImvbEvents_StatusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -618,6 +623,7 @@ namespace ImvbLib {
         public void remove_Select(_DImvbEvents_SelectEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -671,6 +677,7 @@ namespace ImvbLib {
         public void remove_Scroll(_DImvbEvents_ScrollEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -724,6 +731,7 @@ namespace ImvbLib {
         public void remove_Paint(_DImvbEvents_PaintEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -777,6 +785,7 @@ namespace ImvbLib {
         public void remove_MouseUp(_DImvbEvents_MouseUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -831,6 +840,7 @@ namespace ImvbLib {
         public void remove_MouseMove(_DImvbEvents_MouseMoveEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -884,6 +894,7 @@ namespace ImvbLib {
         public void remove_MouseDown(_DImvbEvents_MouseDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -938,6 +949,7 @@ namespace ImvbLib {
         public void remove_DblClick(_DImvbEvents_DblClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -992,6 +1004,7 @@ namespace ImvbLib {
         public void remove_Click(_DImvbEvents_ClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) return;
                 int eventSinkCount = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (
@@ -1026,8 +1039,8 @@ namespace ImvbLib {
         }
 
         /// <summary>
-        /// Calls this class's Finalize method directly. SuppressFinalize then stops the garbage
-        /// collector from calling it a second time for this object.
+        /// Calls this class's Finalize method, which unadvises the sinks still listed and releases
+        /// the connection point. The class has no finalizer, so SuppressFinalize has nothing to stop.
         /// </summary>
         public void Dispose() {
             this.Finalize();

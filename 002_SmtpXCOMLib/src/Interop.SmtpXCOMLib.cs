@@ -134,6 +134,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -189,6 +190,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -244,6 +246,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -299,6 +302,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -354,6 +358,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -409,6 +414,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -464,6 +470,7 @@ namespace SmtpXCOMLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {

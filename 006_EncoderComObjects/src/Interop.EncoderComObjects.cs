@@ -80,6 +80,7 @@ namespace EncoderComObjects
             {
                 lock (this)
                 {
+                    if (this.m_aEventSinkHelpers == null) return;
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
                     if (0 < count)
@@ -129,6 +130,7 @@ namespace EncoderComObjects
             {
                 lock (this)
                 {
+                    if (this.m_aEventSinkHelpers == null) return;
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
                     if (0 < count)
@@ -238,6 +240,7 @@ namespace EncoderComObjects
             {
                 lock (this)
                 {
+                    if (this.m_aEventSinkHelpers == null) return;
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
                     if (0 < count)
@@ -287,6 +290,7 @@ namespace EncoderComObjects
             {
                 lock (this)
                 {
+                    if (this.m_aEventSinkHelpers == null) return;
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
                     if (0 < count)

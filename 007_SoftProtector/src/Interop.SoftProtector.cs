@@ -74,6 +74,7 @@ namespace SoftProtector {
         public void remove_TerminateHostApplication(ISoftProtectorEvents_TerminateHostApplicationEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((this.m_aEventSinkHelpers == null)) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i++) {
                     __SP_SinkHelper sinkHelper = ((__SP_SinkHelper)(this.m_aEventSinkHelpers[i]));

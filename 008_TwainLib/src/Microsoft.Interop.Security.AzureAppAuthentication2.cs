@@ -118,6 +118,7 @@ namespace TwainLib
         {
             lock (this)
             {
+                if ((this.m_aEventSinkHelpers == null)) return;
                 // Count is read before removal; the loop breaks right after RemoveAt, so the stale
                 // count is never used to index again.
                 int cnt = this.m_aEventSinkHelpers.Count;
@@ -178,6 +179,7 @@ namespace TwainLib
         {
             lock (this)
             {
+                if ((this.m_aEventSinkHelpers == null)) return;
                 int cnt = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (; (index < cnt); index = (index + 1))

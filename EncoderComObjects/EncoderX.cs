@@ -1,9 +1,9 @@
 /*
  * The encoder and decoder interfaces, their coclass interfaces, source interfaces, event interfaces
- * and handler delegates, and MethodsEnum, which the file beside this one uses and did not hold. The
- * sink helpers show each event: Progress with two counts, Done with the method that ended and its
- * result. Each event interface names its provider, the way the runtime joins a COM object's events
- * to their .NET handlers, and each provider's Finalize, which Dispose calls, unadvises what is left.
+ * and handler delegates, and MethodsEnum. The sink helpers show each event: Progress with two
+ * counts, Done with the method that ended and its result. Each event interface names its provider,
+ * the way the runtime joins a COM object's events to their .NET handlers, and each provider's
+ * Finalize, which Dispose calls, unadvises what is left.
  */
 namespace EncoderComObjects
 {

@@ -1,8 +1,8 @@
 /*
- * The image control's coclass interface ImageMan and its event interface _DImvbEvents_Event, which
- * the files beside this one use and did not hold. _DImvbEvents_Event names _DImvbEvents_EventProvider
- * as its provider, the way the runtime joins a COM object's events to their .NET handlers; the
- * provider's own add_ and remove_ methods serve its events, and Finalize unadvises what is left.
+ * The image control's coclass interface ImageMan and its event interface _DImvbEvents_Event.
+ * _DImvbEvents_Event names _DImvbEvents_EventProvider as its provider, the way the runtime joins a
+ * COM object's events to their .NET handlers; the provider's own add_ and remove_ methods serve its
+ * events, and Finalize unadvises what is left.
  */
 namespace ImvbLib
 {

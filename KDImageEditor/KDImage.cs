@@ -1,9 +1,8 @@
 /*
- * The members of the image-editing control that the files beside this one use and did not hold:
- * the control's properties, read and written by AxKDImage through IKDImage, the coclass interface
- * KDImage, and IKDImageEvents_Event, the .NET face of the IKDImageEvents source interface. A
- * stand-in control that implements KDImage raises these events itself, since this part has no
- * event provider of its own.
+ * More of the image-editing control: the control's properties, read and written by AxKDImage
+ * through IKDImage, the coclass interface KDImage, and IKDImageEvents_Event, the .NET face of the
+ * IKDImageEvents source interface. A stand-in control that implements KDImage raises these events
+ * itself, since this part has no event provider of its own.
  */
 namespace KDImageEditor {
     using System.Runtime.CompilerServices;

@@ -1,8 +1,8 @@
 /*
- * The mail component's coclass interface SmtpX and its event interface _ISmtpXEvents_Event, which
- * the files beside this one use and did not hold. _ISmtpXEvents_Event names _ISmtpXEvents_EventProvider
- * as its provider, the way the runtime joins a COM object's events to their .NET handlers; the
- * provider's own add_ and remove_ methods serve its events, and ReleaseSinks unadvises what is left.
+ * The mail component's coclass interface SmtpX and its event interface _ISmtpXEvents_Event.
+ * _ISmtpXEvents_Event names _ISmtpXEvents_EventProvider as its provider, the way the runtime joins
+ * a COM object's events to their .NET handlers; the provider's own add_ and remove_ methods serve
+ * its events, and ReleaseSinks unadvises what is left.
  */
 namespace SmtpXCOMLib
 {

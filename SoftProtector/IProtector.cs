@@ -1,9 +1,8 @@
 /*
- * The licence control's coclass interface IProtector and its event interface __SP_Event, which the
- * files beside this one use and did not hold. __SP_Event names __SP_EventProvider as its provider for
- * the source interface ISoftProtectorEvents, the way the runtime joins a COM object's events to their
- * .NET handlers; the provider's add_ and remove_ methods serve its event, and its finalizer, which
- * Dispose invokes, unadvises what is left.
+ * The licence control's coclass interface IProtector and its event interface __SP_Event. __SP_Event
+ * names __SP_EventProvider as its provider for the source interface ISoftProtectorEvents, the way
+ * the runtime joins a COM object's events to their .NET handlers; the provider's add_ and remove_
+ * methods serve its event, and its finalizer, which Dispose invokes, unadvises what is left.
  */
 namespace SoftProtector
 {

@@ -1,9 +1,9 @@
 /*
  * The scanner control's properties, read and written by AxTwain through _DTwain, its coclass
- * interface Twain and its event interface _DTwainEvents_Event, which the files beside this one use
- * and did not hold. _DTwainEvents_Event names _DTwainEvents_EventProvider as its provider, the way the
- * runtime joins a COM object's events to their .NET handlers; the provider's add_ and remove_
- * methods serve its events, and its finalizer, which Dispose invokes, unadvises what is left.
+ * interface Twain and its event interface _DTwainEvents_Event. _DTwainEvents_Event names
+ * _DTwainEvents_EventProvider as its provider, the way the runtime joins a COM object's events to
+ * their .NET handlers; the provider's add_ and remove_ methods serve its events, and its finalizer,
+ * which Dispose invokes, unadvises what is left.
  */
 namespace TwainLib
 {

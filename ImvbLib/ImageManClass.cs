@@ -3,7 +3,7 @@ namespace ImvbLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(((short)(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate)))]
+    [TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     [Guid("B05F3D14-B5FD-11D2-B2D6-0000F87AE18C")]
     [ComSourceInterfaces("ImvbLib._DImvbEvents\0\0")]

@@ -1,7 +1,7 @@
 /*
  * More of the image-editing control: the control's properties, read and written by AxKDImage
  * through IKDImage, the coclass interface KDImage, and IKDImageEvents_Event, the .NET face of the
- * IKDImageEvents source interface. A stand-in control that implements KDImage raises these events
+ * IKDImageEvents source interface. A control that implements KDImage raises these events
  * itself, since this part has no event provider of its own.
  */
 namespace KDImageEditor {

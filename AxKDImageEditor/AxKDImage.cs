@@ -80,7 +80,7 @@ namespace AxKDImageEditor
             // NullReferenceException.
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseAction", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -91,7 +91,7 @@ namespace AxKDImageEditor
             // the control as a COM exception.
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseAction", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -109,7 +109,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EditNumberOfUndos", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -117,7 +117,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EditNumberOfUndos", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -136,7 +136,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Zoom", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -144,7 +144,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Zoom", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -162,7 +162,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -180,7 +180,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -198,7 +198,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -206,7 +206,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -224,7 +224,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -232,7 +232,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -250,7 +250,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignmentHorz", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -258,7 +258,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignmentHorz", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -276,7 +276,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignmentVert", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -284,7 +284,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignmentVert", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -302,7 +302,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectionLeft", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -319,7 +319,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectionTop", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -337,7 +337,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectionRight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -356,7 +356,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectionBottom", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -376,28 +376,26 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Each read asks the control for its current IFont and converts it. A caller
                 // therefore gets a Font built from the control's state at that moment, not one
                 // held by the wrapper.
-                return AxHost.GetFontFromIFont((object)ocx.get_TextFont());
+                return AxHost.GetFontFromIFont(ocx.get_TextFont());
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFont", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // The incoming Font is turned into an OLE font object first. The interface expects
-                // IFontDisp, so the result of GetIFontFromFont is cast to that type before the
-                // call.
-                stdole.IFontDisp temp0 = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
-                // The font is set through let_TextFont, the by-value property put the interop
-                // interface exposes for this member, rather than through a plain assignment.
-                ocx.let_TextFont(temp0);
+                // The incoming Font is turned into an OLE font object and cast to the IFontDisp
+                // the interface expects, then set through let_TextFont, the by-value property put
+                // the interop interface exposes for this member, rather than through a plain
+                // assignment.
+                ocx.let_TextFont((stdole.IFontDisp)AxHost.GetIFontFromFont(value));
             }
         }
 
@@ -411,7 +409,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("IsPictureChanged", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -429,7 +427,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerVertDPI", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -437,7 +435,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerVertDPI", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -455,7 +453,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionX1", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -463,7 +461,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionX1", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -480,7 +478,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionY1", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -488,7 +486,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionY1", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -506,7 +504,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionX2", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -514,7 +512,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionX2", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -532,7 +530,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionY2", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -540,7 +538,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionY2", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -558,7 +556,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -566,7 +564,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerRegionEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -584,7 +582,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerColorCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -592,7 +590,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerColorCount", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -610,7 +608,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerShowUserInterface", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -618,7 +616,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerShowUserInterface", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -636,7 +634,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerHorzDPI", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -644,7 +642,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerHorzDPI", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -662,7 +660,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -670,7 +668,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -689,7 +687,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -699,7 +697,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -720,7 +718,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -728,7 +726,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawLineMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -747,7 +745,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFillColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -757,7 +755,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFillColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -775,7 +773,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFillMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -783,7 +781,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFillMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -801,7 +799,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -809,7 +807,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -828,7 +826,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -839,7 +837,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -856,7 +854,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -864,7 +862,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseLineMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -883,7 +881,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseFillColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -891,7 +889,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseFillColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -908,7 +906,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseFillMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -916,7 +914,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseFillMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -934,7 +932,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureColorCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -952,7 +950,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CustomCursor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -960,7 +958,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CustomCursor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -977,7 +975,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CustomCursorEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -985,7 +983,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CustomCursorEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1003,7 +1001,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EditUndoRedoEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1011,7 +1009,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EditUndoRedoEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1029,7 +1027,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScrollBarVertPos", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1037,7 +1035,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScrollBarVertPos", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1054,7 +1052,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScrollBarHorzPos", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1062,7 +1060,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScrollBarHorzPos", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1080,7 +1078,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1088,7 +1086,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1106,7 +1104,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("JPEGQuality", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1114,7 +1112,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("JPEGQuality", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1132,7 +1130,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFCompression", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1140,7 +1138,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFCompression", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1158,7 +1156,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagDocName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1166,7 +1164,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagDocName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1184,7 +1182,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagPageName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1192,7 +1190,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagPageName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1209,7 +1207,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagSoftware", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1217,7 +1215,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagSoftware", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1235,7 +1233,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagArtist", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1243,7 +1241,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagArtist", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1261,7 +1259,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagImageDesc", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1269,7 +1267,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TIFFTagImageDesc", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1287,7 +1285,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerUseADF", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1295,7 +1293,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ScannerUseADF", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1313,7 +1311,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureResX", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1330,7 +1328,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureResY", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1349,7 +1347,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MemoryPointer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1367,7 +1365,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MemorySize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1385,7 +1383,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1393,7 +1391,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1411,7 +1409,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1419,7 +1417,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1437,7 +1435,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontBold", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1445,7 +1443,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontBold", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1462,7 +1460,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontItalic", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1470,7 +1468,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontItalic", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1487,7 +1485,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontUnderline", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1495,7 +1493,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontUnderline", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1513,7 +1511,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontStrikeOut", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1521,7 +1519,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextFontStrikeOut", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1538,7 +1536,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ControlLink", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1556,7 +1554,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomFilter", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1564,7 +1562,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomFilter", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1582,7 +1580,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomFilterActive", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1590,7 +1588,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomFilterActive", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1608,7 +1606,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomInitialValue", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1616,7 +1614,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ZoomInitialValue", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1633,7 +1631,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileColorCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1641,7 +1639,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileColorCount", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1658,7 +1656,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileResX", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1666,7 +1664,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileResX", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1683,7 +1681,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileResY", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1691,7 +1689,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RTFFileResY", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1709,7 +1707,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextSelectionBox", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1717,7 +1715,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextSelectionBox", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1733,7 +1731,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataCountFromFile(string fileName, int pageNumber, ref int total)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataCountFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1746,7 +1744,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataCount(ref int total)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1759,7 +1757,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void TIFFExtraDataRemoveAll()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataRemoveAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1772,7 +1770,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataRemove(int dataIndex)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1785,7 +1783,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void TIFFExtraDataDeallocPointer(int dataPointer)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataDeallocPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1799,7 +1797,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataRead(int dataIndex, ref string dataDesc, ref int dataPointer, ref int dataSize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataRead", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1812,7 +1810,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataReadFromFile(string fileName, int pageNumber, int dataIndex, ref string dataDesc, ref int dataPointer, ref int dataSize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataReadFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1825,7 +1823,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExtraDataAdd(string dataDesc, int dataPointer, int dataSize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExtraDataAdd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1837,7 +1835,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawFill(int x, int y)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawFill", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1850,7 +1848,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int Flip(bool horiz, bool vert)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Flip", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1863,7 +1861,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ImageCountFromMemory(int memoryPointer, int memorySize, ref int total)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ImageCountFromMemory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1876,7 +1874,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int MemoryAppend()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemoryAppend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1889,7 +1887,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void PrintAbort()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintAbort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1901,7 +1899,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PrintDocPage(KDImageEditor.TxPrintMode printMode, string title, bool lastPage)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintDocPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1914,7 +1912,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void ZoomToPoint(float zoomLevel, int x, int y)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ZoomToPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1927,7 +1925,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ConvertColorCount(KDImageEditor.TxColorCount newColor)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ConvertColorCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1940,7 +1938,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PrintGetCapability(KDImageEditor.TxPrintCaps printCap, ref int capValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintGetCapability", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1953,7 +1951,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int MemoryInsertPictureAt(int x, int y, int memoryPointer, int memorySize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemoryInsertPictureAt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1966,7 +1964,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int MemorySaveSelection(KDImageEditor.TxPictureType pictureType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemorySaveSelection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1979,7 +1977,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int FileSaveSelection(string fileName, KDImageEditor.TxPictureType pictureType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FileSaveSelection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1992,7 +1990,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ExportToKDImage(int x1, int y1, int x2, int y2, int kDImageControl)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ExportToKDImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2004,7 +2002,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool PrintSetup()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2016,7 +2014,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PictureBrightness(int level)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PictureBrightness", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2028,7 +2026,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PictureSharpness(int level)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PictureSharpness", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2041,7 +2039,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PictureChangeRes(int resX, int resY)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PictureChangeRes", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2054,7 +2052,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ImportFromRTFControl(int x, int y, int picWidth, int picHeight, int rTFControlHandle)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ImportFromRTFControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2067,7 +2065,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ImportFromRTFControlToFile(string resultFileName, KDImageEditor.TxPictureType pictureType, int picWidth, int picHeight, int rTFControlHandle)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ImportFromRTFControlToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2080,7 +2078,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void MemoryRelease()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemoryRelease", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2093,7 +2091,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int MemoryOpen(int memoryPointer, int memorySize, int pageNumber)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemoryOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2106,7 +2104,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int MemorySave(KDImageEditor.TxPictureType pictureType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MemorySave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2118,7 +2116,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void ScannerStop()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ScannerStop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2131,7 +2129,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ScannerAcquireMultiPages(ref bool beenCanceled, int numberOfPages)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ScannerAcquireMultiPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2143,7 +2141,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int SelectionRubberbandDelete()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionRubberbandDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2155,7 +2153,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int SelectionRubberbandCreate(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionRubberbandCreate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2168,7 +2166,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int SelectionFixedSelectionCreate(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionFixedSelectionCreate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2181,7 +2179,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PictureCrop(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PictureCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2193,7 +2191,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFReadTag(string fileName, int pageNumber, int tagID, ref string tagValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFReadTag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2205,7 +2203,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditUndoRedoSaveNow(string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditUndoRedoSaveNow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2218,7 +2216,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawEllipse(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawEllipse", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2230,7 +2228,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ScannerGetDimensions(ref int maxWidth, ref int maxHeight)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ScannerGetDimensions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2242,7 +2240,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ScannerSelect(ref bool beenCanceled)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ScannerSelect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2255,7 +2253,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ScannerAcquire(ref bool beenCanceled)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ScannerAcquire", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2268,7 +2266,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TextCalcFontHeight()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextCalcFontHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2280,7 +2278,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditChangeUndoRedoText(int textID, string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditChangeUndoRedoText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2293,7 +2291,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawGetPixelColor(int x, int y, ref int red, ref int green, ref int blue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawGetPixelColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2305,7 +2303,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawPixel(int x, int y)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawPixel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2317,7 +2315,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawLine(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2329,7 +2327,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int DrawRectangle(int x1, int y1, int x2, int y2)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("DrawRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2341,7 +2339,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int SelectionRubberbandResize(int width, int height)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionRubberbandResize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2353,7 +2351,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int SelectionRubberbandMove(int x, int y)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionRubberbandMove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2366,7 +2364,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void SelectionRemove()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2378,7 +2376,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool SelectionIsActive()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("SelectionIsActive", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2390,7 +2388,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TextCalcHeight(string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextCalcHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2402,7 +2400,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TextCalcWidth(string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextCalcWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2415,7 +2413,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TextWriteMemo(int x1, int y1, int x2, int y2, string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextWriteMemo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2427,7 +2425,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TextWriteLine(int x1, int y1, int x2, int y2, string text)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextWriteLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2440,7 +2438,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void Clear()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Clear", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2453,7 +2451,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual void ZoomToFit(KDImageEditor.TxFitMode fitMode)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ZoomToFit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2466,7 +2464,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int FileOpen(string fileName, KDImageEditor.TxPictureType pictureType, int pageNumber)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FileOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2479,7 +2477,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int ImageCountFromFile(string fileName, KDImageEditor.TxPictureType pictureType, ref int total)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ImageCountFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2491,7 +2489,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool IsEmpty()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("IsEmpty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2504,7 +2502,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int FileNew(int width, int height, KDImageEditor.TxColorCount colorCount, int resX, int resY)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FileNew", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2516,7 +2514,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool CanRedo()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CanRedo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2528,7 +2526,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool CanUndo()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CanUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2540,7 +2538,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool CanPaste()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CanPaste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2552,7 +2550,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual bool CanCopy()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CanCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2565,7 +2563,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int InsertPictureAt(int x, int y, string fileName, KDImageEditor.TxPictureType pictureType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("InsertPictureAt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2577,7 +2575,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditPasteAt(int x, int y)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditPasteAt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2590,7 +2588,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual string EditRedoText()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditRedoText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2602,7 +2600,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual string EditUndoText()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditUndoText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2614,7 +2612,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditRedo()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditRedo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2626,7 +2624,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditUndo()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2638,7 +2636,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int EditCopy()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("EditCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2650,7 +2648,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFReplacePage(string fileName, int pageNumber)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFReplacePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2663,7 +2661,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFExcludePage(string fileName, int pageNumber)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFExcludePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2675,7 +2673,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int TIFFIncludePage(string fileName, int pageNumber)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TIFFIncludePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2688,7 +2686,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int FileSave(string fileName, KDImageEditor.TxPictureType pictureType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FileSave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2700,7 +2698,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int Print(KDImageEditor.TxPrintMode printMode, string title)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Print", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2712,7 +2710,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int PictureResize(int width, int height, bool stretch)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PictureResize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2725,7 +2723,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual int Rotate(double angle)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Rotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -2738,7 +2736,7 @@ namespace AxKDImageEditor
         /// </summary>
         public virtual string GetErrorMsg(int msgID)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }

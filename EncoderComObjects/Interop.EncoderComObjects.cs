@@ -54,7 +54,7 @@ namespace EncoderComObjects
             System.Runtime.InteropServices.UCOMIConnectionPoint pConnectionPoint = null;
             Guid gEvent = new System.Guid(new byte[] { 0x1c, 14, 15, 0xbf, 0x4f, 0x74, 0xd3, 0x11, 180, 0xd9, 0, 0x20, 0xaf, 0xd6, 0x9d, 230 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gEvent, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -214,7 +214,7 @@ namespace EncoderComObjects
             System.Runtime.InteropServices.UCOMIConnectionPoint pConnectionPoint = null;
             Guid gEvent = new System.Guid(new byte[] { 30, 14, 15, 0xbf, 0x4f, 0x74, 0xd3, 0x11, 180, 0xd9, 0, 0x20, 0xaf, 0xd6, 0x9d, 230 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gEvent, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -276,8 +276,8 @@ namespace ImvbLib {
             byte[] eventsGuidBytes = new byte[] {
                         19, 61, 95, 176, 253, 181, 210, 17, 178, 214, 0, 0, 248, 122, 225, 140};
             System.Guid eventsGuid = new System.Guid(eventsGuidBytes);
-            ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(m_ConnectionPointContainer)).FindConnectionPoint(ref eventsGuid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp_ConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp_ConnectionPoint);
+            m_ConnectionPoint = tmp_ConnectionPoint;
             // Created only after the connection point is found, so a failed lookup never leaves a
             // list without a connection.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -84,9 +84,9 @@ namespace TwainLib
         {
             System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
             // Fixed identifier of the outgoing interface whose connection point is requested.
-            System.Guid g = new System.Guid(new byte[] { (byte)0x21, (byte)0x32, (byte)0x6f, (byte)0x19, (byte)0x33, (byte)0x7b, (byte)0xcf, (byte)0x11, (byte)0x9b, (byte)0x59, (byte)0x0, (byte)0x0, (byte)0x6e, (byte)0x44, (byte)0xaa, (byte)0xb2 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            System.Guid eventsGuid = new System.Guid(new byte[] { (byte)0x21, (byte)0x32, (byte)0x6f, (byte)0x19, (byte)0x33, (byte)0x7b, (byte)0xcf, (byte)0x11, (byte)0x9b, (byte)0x59, (byte)0x0, (byte)0x0, (byte)0x6e, (byte)0x44, (byte)0xaa, (byte)0xb2 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A fresh list on every Init, so a provider reset by the last removal starts with no
             // helpers.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -488,22 +488,6 @@ namespace AxTwainLib
 		}
 	};
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 	public class AxTwainEventMulticaster : TwainLib._DTwainEvents
 	{
 		private AxTwain parent;

@@ -18,19 +18,19 @@ namespace EncoderComObjects
         public _IEncoderEvents_DoneEventHandler m_DoneDelegate;
         public int m_dwCookie;
 
-        public void Progress(int a, int b)
+        public void Progress(int Position, int Total)
         {
             if (this.m_ProgressDelegate != null)
             {
-                this.m_ProgressDelegate(a, b);
+                this.m_ProgressDelegate(Position, Total);
             }
         }
 
-        public void Done(MethodsEnum a, int b)
+        public void Done(MethodsEnum Method, int Result)
         {
             if (this.m_DoneDelegate != null)
             {
-                this.m_DoneDelegate(a, b);
+                this.m_DoneDelegate(Method, Result);
             }
         }
 
@@ -178,19 +178,19 @@ namespace EncoderComObjects
         public _IDecoderEvents_DoneEventHandler m_DoneDelegate;
         public int m_dwCookie;
 
-        public void Progress(int a, int b)
+        public void Progress(int Position, int Total)
         {
             if (this.m_ProgressDelegate != null)
             {
-                this.m_ProgressDelegate(a, b);
+                this.m_ProgressDelegate(Position, Total);
             }
         }
 
-        public void Done(MethodsEnum a, int b)
+        public void Done(MethodsEnum Method, int Result)
         {
             if (this.m_DoneDelegate != null)
             {
-                this.m_DoneDelegate(a, b);
+                this.m_DoneDelegate(Method, Result);
             }
         }
 

@@ -117,9 +117,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DebugDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -173,9 +173,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DoneDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -229,9 +229,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StateChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -285,9 +285,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -341,9 +341,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_InvalidRecipientDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -397,9 +397,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DisconnectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -453,9 +453,9 @@ namespace SmtpXCOMLib
                     this.Init();
                 }
                 _ISmtpXEvents_SinkHelper helper = new _ISmtpXEvents_SinkHelper();
-                int advise = 0;
-                this.m_ConnectionPoint.Advise(helper, out advise);
-                helper.m_dwCookie = advise;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ConnectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }

@@ -74,8 +74,7 @@ namespace AxKDImageEditor
         [DispId(30)]
         public virtual KDImageEditor.TxMouseAction MouseAction
         {
-            // The cast to object makes the null test a plain reference comparison. For example,
-            // reading MouseAction before AttachInterfaces has stored ocx throws
+            // Reading MouseAction before AttachInterfaces has stored ocx throws
             // InvalidActiveXStateException("MouseAction", PropertyGet) instead of a
             // NullReferenceException.
             get

@@ -197,7 +197,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if (ocx == null)
+                if ((object)ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -205,7 +205,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if (ocx == null)
+                if ((object)ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -223,7 +223,7 @@ namespace AxKDImageEditor
         {
             get
             {
-                if (ocx == null)
+                if ((object)ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -231,7 +231,7 @@ namespace AxKDImageEditor
             }
             set
             {
-                if (ocx == null)
+                if ((object)ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertySet);
                 }

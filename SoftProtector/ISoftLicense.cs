@@ -6,7 +6,7 @@ namespace SoftProtector
     
     
     [ComImport()]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [TypeLibType(((short)(16)))]
     [Guid("26B20A96-D754-4295-A0DA-9C46D3D7A263")]
     public interface ISoftLicense
     {

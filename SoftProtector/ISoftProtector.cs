@@ -4,7 +4,7 @@ namespace SoftProtector
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("6E638DDB-EF1F-4077-AA40-CDD51110EF55")]
+    [ComImport, TypeLibType((short) 0x10), Guid("6E638DDB-EF1F-4077-AA40-CDD51110EF55")]
     public interface ISoftProtector
     {
         [SpecialName]
